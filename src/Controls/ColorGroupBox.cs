@@ -34,7 +34,7 @@ namespace AltoControls.Controls
                 // This fill blanks the border behind the caption, with 2 pixels of margin on each
                 // side of the measured text.
                 e.Graphics.FillRectangle(backBrush, x - 2, y, textSize.Width + 4, textSize.Height);
-                e.Graphics.DrawString(gb.Text, widgetFont, foreBrush, 10, 0);
+                e.Graphics.DrawString(gb.Text, widgetFont, foreBrush, x, y);
             }
         }
     }
