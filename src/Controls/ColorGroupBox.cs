@@ -25,16 +25,16 @@ namespace AltoControls.Controls
                 e.Graphics.DrawRectangle(borderPen, new Rectangle(0, 7, gb.Width - 1, gb.Height - 8));
             }
             using (Brush foreBrush = new SolidBrush(Color.FromArgb(21, 66, 139)))
-            using (Font widgetFont = new Font("Segoe UI", 10f, FontStyle.Bold))
+            using (Font captionFont = new Font("Segoe UI", 10f, FontStyle.Bold))
             using (Brush backBrush = new SolidBrush(gb.BackColor))
             {
-                SizeF textSize = e.Graphics.MeasureString(gb.Text, widgetFont);
+                SizeF textSize = e.Graphics.MeasureString(gb.Text, captionFont);
                 int x = 10;
                 int y = 0;
                 // This fill blanks the border behind the caption, with 2 pixels of margin on each
                 // side of the measured text.
                 e.Graphics.FillRectangle(backBrush, x - 2, y, textSize.Width + 4, textSize.Height);
-                e.Graphics.DrawString(gb.Text, widgetFont, foreBrush, x, y);
+                e.Graphics.DrawString(gb.Text, captionFont, foreBrush, x, y);
             }
         }
     }
